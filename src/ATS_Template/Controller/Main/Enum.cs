@@ -1,0 +1,13 @@
+namespace TestPattern
+{
+    public enum EGetLabelBy
+    {
+        Barcode,
+
+        WebCamera,
+
+        Robot,
+
+        RobotAndWebCamera
+    }
+}

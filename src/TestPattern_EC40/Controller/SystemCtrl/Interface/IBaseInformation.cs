@@ -1,0 +1,7 @@
+namespace TestPattern
+{
+    public interface IBaseInformation
+    {
+        CInformation Information { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TestPattern
+{
+    public enum Ctrl
+    {
+        Disable,
+        Enable
+    }
+
+}
