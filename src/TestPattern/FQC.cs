@@ -10,6 +10,7 @@ using ATS_Template.TEServiceClient;
 using LogService;
 using System.Text.RegularExpressions;
 using MySql.Data.MySqlClient;
+using DataSystemCtrl;
 
 namespace TestPattern
 {

@@ -8,9 +8,9 @@ namespace ATS_Template.SFCS_ATS {
     [global::System.Web.Services.WebServiceBindingAttribute(Name="ATSSoap", Namespace="http://tempuri.org/")]
     public partial class ATS : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnselectSPIfileOperationCompleted(object arg) {
-            if ((this.selectSPIfileCompleted != null)) {
+            if ((this.hl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.selectSPIfileCompleted(this, new selectSPIfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hl(this, new selectSPIfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -40,9 +40,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetSPIfileMbOperationCompleted(object arg) {
-            if ((this.getSPIfileMbCompleted != null)) {
+            if ((this.hm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSPIfileMbCompleted(this, new getSPIfileMbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hm(this, new getSPIfileMbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,9 +74,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OninsertQSNfileOperationCompleted(object arg) {
-            if ((this.insertQSNfileCompleted != null)) {
+            if ((this.hn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.insertQSNfileCompleted(this, new insertQSNfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hn(this, new insertQSNfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +107,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnselectQSNfileOperationCompleted(object arg) {
-            if ((this.selectQSNfileCompleted != null)) {
+            if ((this.ho != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.selectQSNfileCompleted(this, new selectQSNfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ho(this, new selectQSNfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetQSNfileSnOperationCompleted(object arg) {
-            if ((this.getQSNfileSnCompleted != null)) {
+            if ((this.hp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getQSNfileSnCompleted(this, new getQSNfileSnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hp(this, new getQSNfileSnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +171,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetQSNByAnyPhaseSNOperationCompleted(object arg) {
-            if ((this.getQSNByAnyPhaseSNCompleted != null)) {
+            if ((this.hq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getQSNByAnyPhaseSNCompleted(this, new getQSNByAnyPhaseSNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hq(this, new getQSNByAnyPhaseSNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetSN_TourCnt_By_IPOperationCompleted(object arg) {
-            if ((this.getSN_TourCnt_By_IPCompleted != null)) {
+            if ((this.hr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSN_TourCnt_By_IPCompleted(this, new getSN_TourCnt_By_IPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hr(this, new getSN_TourCnt_By_IPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,9 +237,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetPersonalizationInfoOperationCompleted(object arg) {
-            if ((this.getPersonalizationInfoCompleted != null)) {
+            if ((this.hs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPersonalizationInfoCompleted(this, new getPersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hs(this, new getPersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OndeletePersonalizationInfoOperationCompleted(object arg) {
-            if ((this.deletePersonalizationInfoCompleted != null)) {
+            if ((this.ht != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deletePersonalizationInfoCompleted(this, new deletePersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ht(this, new deletePersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -309,9 +309,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetPersonalizationInfo_by_seqOperationCompleted(object arg) {
-            if ((this.getPersonalizationInfo_by_seqCompleted != null)) {
+            if ((this.hu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPersonalizationInfo_by_seqCompleted(this, new getPersonalizationInfo_by_seqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hu(this, new getPersonalizationInfo_by_seqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnupdatePersonalizationInfoOperationCompleted(object arg) {
-            if ((this.updatePersonalizationInfoCompleted != null)) {
+            if ((this.hv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updatePersonalizationInfoCompleted(this, new updatePersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hv(this, new updatePersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnBatchUpdateOperationCompleted(object arg) {
-            if ((this.BatchUpdateCompleted != null)) {
+            if ((this.hw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchUpdateCompleted(this, new BatchUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hw(this, new BatchUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnsetPersonalizationInfoOperationCompleted(object arg) {
-            if ((this.setPersonalizationInfoCompleted != null)) {
+            if ((this.hx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setPersonalizationInfoCompleted(this, new setPersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hx(this, new setPersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetCNTablOperationCompleted(object arg) {
-            if ((this.getCNTablCompleted != null)) {
+            if ((this.hy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCNTablCompleted(this, new getCNTablCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hy(this, new getCNTablCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +477,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetPNTabl_byCNOperationCompleted(object arg) {
-            if ((this.getPNTabl_byCNCompleted != null)) {
+            if ((this.hz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPNTabl_byCNCompleted(this, new getPNTabl_byCNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hz(this, new getPNTabl_byCNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,9 +507,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetPNTablOperationCompleted(object arg) {
-            if ((this.getPNTablCompleted != null)) {
+            if ((this.ia != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPNTablCompleted(this, new getPNTablCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ia(this, new getPNTablCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -541,9 +541,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetCodeValueOperationCompleted(object arg) {
-            if ((this.getCodeValueCompleted != null)) {
+            if ((this.ib != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCodeValueCompleted(this, new getCodeValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ib(this, new getCodeValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -573,9 +573,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetSmtByPSNOperationCompleted(object arg) {
-            if ((this.getSmtByPSNCompleted != null)) {
+            if ((this.ic != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSmtByPSNCompleted(this, new getSmtByPSNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ic(this, new getSmtByPSNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -609,9 +609,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnchkMacByMacNameOperationCompleted(object arg) {
-            if ((this.chkMacByMacNameCompleted != null)) {
+            if ((this.id != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.chkMacByMacNameCompleted(this, new chkMacByMacNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.id(this, new chkMacByMacNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -641,9 +641,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnATS_chkHoldOperationCompleted(object arg) {
-            if ((this.ATS_chkHoldCompleted != null)) {
+            if ((this.ie != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ATS_chkHoldCompleted(this, new ATS_chkHoldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ie(this, new ATS_chkHoldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

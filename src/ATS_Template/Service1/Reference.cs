@@ -7,10 +7,6 @@ namespace ATS_Template.SFCS_ATS {
     
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3761.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ATSSoap", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseResultOutput))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseResultInput))]
     public partial class ATS : System.Web.Services.Protocols.SoapHttpClientProtocol {
