@@ -12,6 +12,7 @@ out="$here/bin"
 if [ -f "$out/pids" ]; then for pid in $(cat "$out/pids"); do kill -- -"$pid" 2>/dev/null || true; done; rm -f "$out/pids"; fi
 [ "${1:-}" = stop ] && exit 0
 mkdir -p "$out"
+: >"$out/stubs.log"
 gcc -shared -fPIC -O2 -o "$out/modemlines.so" "$here/modemlines.c" -ldl
 dotnet build "$here/Stubs.csproj" -c Release -o "$out/stubs" -nologo -v q >/dev/null
 stub="$out/stubs/Stubs.exe"
@@ -21,12 +22,16 @@ start mono "$stub" sfcs 8731 "$here/sfcs-data.txt"
 start mono "$stub" camera 8732 "$here/label.txt"
 start mono "$stub" board 8733 "${BOARD_RTC_OFFSET:-0}"
 start mono "$stub" board 8734 3600
-# socat links a pty to each board; it ends when the port is closed, so it is started again for the next open
+# socat links a pty to each board; a holder keeps the pty's other side open, so that socat goes on
+# when the program closes the port, and the board keeps its line, as a real one does
 for n in 0 1; do
-  start bash -c "while :; do socat PTY,link=/tmp/ttyIXTADOR$n,raw,echo=0,wait-slave TCP:127.0.0.1:$((8733 + n)),retry=20; sleep 0.2; done"
+  start socat PTY,link=/tmp/ttyIXTADOR$n,raw,echo=0 TCP:127.0.0.1:$((8733 + n)),retry=50,interval=0.2
 done
 for i in $(seq 1 100); do
   [ -e /tmp/ttyIXTADOR0 ] && [ -e /tmp/ttyIXTADOR1 ] && (exec 3<>/dev/tcp/127.0.0.1/8731) 2>/dev/null && (exec 3<>/dev/tcp/127.0.0.1/8732) 2>/dev/null && break
   sleep 0.2
+done
+for n in 0 1; do
+  start bash -c "exec 3<>/tmp/ttyIXTADOR$n; exec sleep infinity"
 done
 echo "stand-ins started (log $out/stubs.log); LD_PRELOAD=$out/modemlines.so"

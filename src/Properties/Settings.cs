@@ -1,33 +1,25 @@
+using System.Configuration;
+
 namespace ATS_Template.Properties {
     
-    /// <summary>The program's settings (App.config, applicationSettings).</summary>
-    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+    /// <summary>
+    /// The program's settings: the applicationSettings section of App.config for this class.
+    /// Read straight from the section: under Mono, ApplicationSettingsBase in a host without an entry
+    /// assembly (the test host) leaves the system.serviceModel client section empty for the TEService client.
+    /// </summary>
+    internal sealed class Settings {
         
-        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
-        
-        public static Settings Default {
-            get {
-                return defaultInstance;
-            }
-        }
+        public static Settings Default { get; } = new Settings();
         
         /// <summary>The SFCS ATS web service (SOAP).</summary>
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/ATS.asmx")]
-        public string HDRadio_AVR_SFCS_ATS_ATS {
-            get {
-                return ((string)(this["HDRadio_AVR_SFCS_ATS_ATS"]));
-            }
-        }
+        public string HDRadio_AVR_SFCS_ATS_ATS => Value("HDRadio_AVR_SFCS_ATS_ATS");
         
         /// <summary>The test station to start: the name of a TestPattern station class (FQC, Final).</summary>
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("FQC")]
-        public string Station {
-            get {
-                return ((string)(this["Station"]));
-            }
+        public string Station => Value("Station");
+        
+        private static string Value(string name) {
+            var section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/ATS_Template.Properties.Settings");
+            return section.Settings.Get(name).Value.ValueXml.InnerText;
         }
     }
 }
