@@ -17,19 +17,22 @@ namespace ATS_Template.Tests
         public const string Psn = "2165319900000002016F000116LF383300A00001";
         public const string GoldenPsn = "2165319900000002016F000116LF383300A00002";
         public const string WrongClockPort = "/tmp/ttyIXTADOR1";
-        private static bool _configKept;
+        private static bool _prepared;
 
         /// <summary>Called first by each test class.</summary>
-        public static void KeepConfig()
+        public static void Prepare()
         {
-            if (_configKept) return;
-            _configKept = true;
+            if (_prepared) return;
+            _prepared = true;
             // Mono's System.Web, once loaded in a host with no entry assembly (the test host), swaps the
             // config system for a web one that does not read this assembly's config: put it back.
             var field = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
             var system = field?.GetValue(null);
             ConfigurationManager.GetSection("system.web/webServices");
             if (system != null) field.SetValue(null, system);
+            // The tests call the stations on their own thread, which runs no message loop: keep WinForms
+            // from posting the SFCS clients' completions to it.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
         }
 
         public static T Station<T>(out StatusUI2.StatusUI screen) where T : CommonStation

@@ -13,7 +13,7 @@ namespace ATS_Template.Tests
     {
         public SfcsClientTests()
         {
-            Rig.KeepConfig();
+            Rig.Prepare();
         }
 
         [Fact]

@@ -15,7 +15,7 @@ namespace ATS_Template.Tests
 
         public StationTests()
         {
-            Rig.KeepConfig();
+            Rig.Prepare();
         }
 
         [Fact]
