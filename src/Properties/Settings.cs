@@ -1,25 +1,33 @@
-using System.Configuration;
-
 namespace ATS_Template.Properties {
     
-    /// <summary>
-    /// The program's settings: the applicationSettings section of App.config for this class.
-    /// Read straight from the section: under Mono, ApplicationSettingsBase in a host without an entry
-    /// assembly (the test host) leaves the system.serviceModel client section empty for the TEService client.
-    /// </summary>
-    internal sealed class Settings {
+    /// <summary>The program's settings (App.config, applicationSettings).</summary>
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
         
-        public static Settings Default { get; } = new Settings();
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
         
         /// <summary>The SFCS ATS web service (SOAP).</summary>
-        public string HDRadio_AVR_SFCS_ATS_ATS => Value("HDRadio_AVR_SFCS_ATS_ATS");
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/ATS.asmx")]
+        public string HDRadio_AVR_SFCS_ATS_ATS {
+            get {
+                return ((string)(this["HDRadio_AVR_SFCS_ATS_ATS"]));
+            }
+        }
         
         /// <summary>The test station to start: the name of a TestPattern station class (FQC, Final).</summary>
-        public string Station => Value("Station");
-        
-        private static string Value(string name) {
-            var section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/ATS_Template.Properties.Settings");
-            return section.Settings.Get(name).Value.ValueXml.InnerText;
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("FQC")]
+        public string Station {
+            get {
+                return ((string)(this["Station"]));
+            }
         }
     }
 }

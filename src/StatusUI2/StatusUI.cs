@@ -40,7 +40,7 @@ namespace StatusUI2
                 Height = 90,
                 Text = "READY",
                 TextAlign = ContentAlignment.MiddleCenter,
-                Font = new Font(FontFamily.GenericSansSerif, 28, FontStyle.Bold),
+                Font = new Font(FontFamily.GenericSansSerif, 20, FontStyle.Bold),
                 BackColor = Color.LightGray
             };
             _labelPanel = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
