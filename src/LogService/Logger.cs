@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 
@@ -29,7 +30,7 @@ namespace LogService
         }
 
         /// <summary>The SFCS data of one run: its first line, then its item lines.</summary>
-        public string WriteSfcsData(string firstLine, System.Collections.Generic.IEnumerable<string> lines)
+        public string WriteSfcsData(string firstLine, IEnumerable<string> lines)
         {
             var name = firstLine.Split(',')[0] + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt";
             var path = Path.Combine(Folder, "SFCS", name);
