@@ -86,14 +86,16 @@ namespace ATS_Template.Tests
         [Theory]
         [InlineData("Rule", "^[0-9]+$", "does not match")]
         [InlineData("Length", 39, "long, not 39")]
-        public void LabelBreakingItsRuleOrLengthGivesTheWarning(string setting, object value, string warning)
+        public void LabelBreakingItsRuleOrLengthStopsTheStationsWithTheWarning(string setting, object value, string warning)
         {
-            var fqc = Rig.Station<FQC>(out _);
-            fqc.Settings["GetLabelBy"] = "WebCamera";
-            fqc.Settings["Label"]["PSN"][setting] = Newtonsoft.Json.Linq.JToken.FromObject(value);
-            fqc.TestInit();
-            Assert.StartsWith("PSN " + Rig.Psn, fqc.Information.Warning);
-            Assert.Contains(warning, fqc.Information.Warning);
+            foreach (var station in new CommonStation[] { Rig.Station<FQC>(out _), Rig.Station<Final>(out _) })
+            {
+                station.Settings["GetLabelBy"] = "WebCamera";
+                station.Settings["Label"]["PSN"][setting] = Newtonsoft.Json.Linq.JToken.FromObject(value);
+                Assert.False(station.TestInit());
+                Assert.StartsWith("PSN " + Rig.Psn, station.Information.Warning);
+                Assert.Contains(warning, station.Information.Warning);
+            }
         }
 
         [Fact]

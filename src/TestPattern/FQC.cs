@@ -79,7 +79,7 @@ namespace TestPattern
         public override bool TestInit()
         {
             var result = string.Empty;
-            var _boolresult = false;
+            var _boolresult = true;
       
             /* testing flow and system setting initial */
             if (this.CheckGoldenSample(StatusUI.txtPSN.Text, ref result))
@@ -106,7 +106,7 @@ namespace TestPattern
                 _boolresult = _boolresult && CheckInputLength(StatusUI.txtSP.Text, "SP");                
             }
 
-            _boolresult = ReadTestFlow("");
+            _boolresult = _boolresult && ReadTestFlow("");
 
             return _boolresult;
         }

@@ -78,7 +78,7 @@ namespace TestPattern
         //取得標籤資訊    
         public override bool TestInit()
         {
-            var _boolresult = false;
+            var _boolresult = true;
 
             /* testing flow and system setting initial */
 
@@ -96,7 +96,7 @@ namespace TestPattern
                 _boolresult = _boolresult && CheckInputLength(StatusUI.txtSP.Text, "SP");
             }
 
-            _boolresult = ReadTestFlow(string.Empty);
+            _boolresult = _boolresult && ReadTestFlow(string.Empty);
 
             return _boolresult;
         }
