@@ -10,324 +10,324 @@ namespace ATS_Template.SFCS_ATS {
     
     public partial class ATS {
         
-        private getPNGNDSbyCSNCompletedEventHandler dx;
+        private getPNGNDSbyCSNCompletedEventHandler getPNGNDSbyCSNCompletedEvent;
         
-        private getModelNamebyCSNCompletedEventHandler dy;
+        private getModelNamebyCSNCompletedEventHandler getModelNamebyCSNCompletedEvent;
         
-        private getFLEXFIELD_ByCSNCompletedEventHandler dz;
+        private getFLEXFIELD_ByCSNCompletedEventHandler getFLEXFIELD_ByCSNCompletedEvent;
         
-        private getSN_ForATSCompletedEventHandler ea;
+        private getSN_ForATSCompletedEventHandler getSN_ForATSCompletedEvent;
         
-        private getCreatedTime_byCsnCompletedEventHandler eb;
+        private getCreatedTime_byCsnCompletedEventHandler getCreatedTime_byCsnCompletedEvent;
         
-        private ATS_chkRetestReturnCompletedEventHandler ec;
+        private ATS_chkRetestReturnCompletedEventHandler ATS_chkRetestReturnCompletedEvent;
         
-        private ATS_chkRetestReturnForMRBOXKBMCompletedEventHandler ed;
+        private ATS_chkRetestReturnForMRBOXKBMCompletedEventHandler ATS_chkRetestReturnForMRBOXKBMCompletedEvent;
         
-        private ATS_chkRetestReturnForZENVARIXCompletedEventHandler ee;
+        private ATS_chkRetestReturnForZENVARIXCompletedEventHandler ATS_chkRetestReturnForZENVARIXCompletedEvent;
         
-        private ATS_chkRetestReturnNGEquipCompletedEventHandler ef;
+        private ATS_chkRetestReturnNGEquipCompletedEventHandler ATS_chkRetestReturnNGEquipCompletedEvent;
         
-        private check_Curr_StageCompletedEventHandler eg;
+        private check_Curr_StageCompletedEventHandler check_Curr_StageCompletedEvent;
         
-        private GetWebServiceURLCompletedEventHandler eh;
+        private GetWebServiceURLCompletedEventHandler GetWebServiceURLCompletedEvent;
         
-        private getErrCodeCompletedEventHandler ei;
+        private getErrCodeCompletedEventHandler getErrCodeCompletedEvent;
         
-        private getLastTimeCompletedEventHandler ej;
+        private getLastTimeCompletedEventHandler getLastTimeCompletedEvent;
         
-        private get_snruleValueCompletedEventHandler ek;
+        private get_snruleValueCompletedEventHandler get_snruleValueCompletedEvent;
         
-        private ChkOPIDAndPasswordCompletedEventHandler el;
+        private ChkOPIDAndPasswordCompletedEventHandler ChkOPIDAndPasswordCompletedEvent;
         
-        private Save_LOCK_MSG_ForATSCompletedEventHandler em;
+        private Save_LOCK_MSG_ForATSCompletedEventHandler Save_LOCK_MSG_ForATSCompletedEvent;
         
-        private Return_T_count_By_DateCompletedEventHandler eo;
+        private Return_T_count_By_DateCompletedEventHandler Return_T_count_By_DateCompletedEvent;
         
-        private Return_S_count_By_DateCompletedEventHandler ep;
+        private Return_S_count_By_DateCompletedEventHandler Return_S_count_By_DateCompletedEvent;
         
-        private get_RFSPNCompletedEventHandler eq;
+        private get_RFSPNCompletedEventHandler get_RFSPNCompletedEvent;
         
-        private getEMSStatusCompletedEventHandler er;
+        private getEMSStatusCompletedEventHandler getEMSStatusCompletedEvent;
         
-        private GetBoxSSNbyCartonIDCompletedEventHandler es;
+        private GetBoxSSNbyCartonIDCompletedEventHandler GetBoxSSNbyCartonIDCompletedEvent;
         
-        private GetLeadersMailByEmpCompletedEventHandler et;
+        private GetLeadersMailByEmpCompletedEventHandler GetLeadersMailByEmpCompletedEvent;
         
-        private getPlmModelstatusCompletedEventHandler eu;
+        private getPlmModelstatusCompletedEventHandler getPlmModelstatusCompletedEvent;
         
-        private GetPlmECNInfoCompletedEventHandler ev;
+        private GetPlmECNInfoCompletedEventHandler GetPlmECNInfoCompletedEvent;
         
-        private getPlmECRInfoCompletedEventHandler ew;
+        private getPlmECRInfoCompletedEventHandler getPlmECRInfoCompletedEvent;
         
-        private GetTPIListCompletedEventHandler ex;
+        private GetTPIListCompletedEventHandler GetTPIListCompletedEvent;
         
-        private GetEmpFromPLMCompletedEventHandler ey;
+        private GetEmpFromPLMCompletedEventHandler GetEmpFromPLMCompletedEvent;
         
-        private GetCFDVersionCompletedEventHandler ez;
+        private GetCFDVersionCompletedEventHandler GetCFDVersionCompletedEvent;
         
-        private get_SPN_QA_LOCK_ATSCompletedEventHandler fa;
+        private get_SPN_QA_LOCK_ATSCompletedEventHandler get_SPN_QA_LOCK_ATSCompletedEvent;
         
-        private getModelNamebyCSN_2CompletedEventHandler fb;
+        private getModelNamebyCSN_2CompletedEventHandler getModelNamebyCSN_2CompletedEvent;
         
-        private CheckSnListCompletedEventHandler fc;
+        private CheckSnListCompletedEventHandler CheckSnListCompletedEvent;
         
-        private getMOLineByMACSNCompletedEventHandler fd;
+        private getMOLineByMACSNCompletedEventHandler getMOLineByMACSNCompletedEvent;
         
-        private checkOfflineStageOnceCompletedEventHandler fe;
+        private checkOfflineStageOnceCompletedEventHandler checkOfflineStageOnceCompletedEvent;
         
-        private getMODownLoadTimeByCSNCompletedEventHandler ff;
+        private getMODownLoadTimeByCSNCompletedEventHandler getMODownLoadTimeByCSNCompletedEvent;
         
-        private Delete_Golden_SampleCompletedEventHandler fg;
+        private Delete_Golden_SampleCompletedEventHandler Delete_Golden_SampleCompletedEvent;
         
-        private Check_Golden_SampleCompletedEventHandler fh;
+        private Check_Golden_SampleCompletedEventHandler Check_Golden_SampleCompletedEvent;
         
-        private Check_Golden_Sample2CompletedEventHandler fi;
+        private Check_Golden_Sample2CompletedEventHandler Check_Golden_Sample2CompletedEvent;
         
-        private Get_Golden_SampleCompletedEventHandler fj;
+        private Get_Golden_SampleCompletedEventHandler Get_Golden_SampleCompletedEvent;
         
-        private SaveGolden_SampleCompletedEventHandler fk;
+        private SaveGolden_SampleCompletedEventHandler SaveGolden_SampleCompletedEvent;
         
-        private UpdateGolden_SampleCompletedEventHandler fl;
+        private UpdateGolden_SampleCompletedEventHandler UpdateGolden_SampleCompletedEvent;
         
-        private CopyGolden_SampleCompletedEventHandler fm;
+        private CopyGolden_SampleCompletedEventHandler CopyGolden_SampleCompletedEvent;
         
-        private CopyGolden_Sample_by_snCompletedEventHandler fn;
+        private CopyGolden_Sample_by_snCompletedEventHandler CopyGolden_Sample_by_snCompletedEvent;
         
-        private Check_Golden_Sample_WarningCompletedEventHandler fo;
+        private Check_Golden_Sample_WarningCompletedEventHandler Check_Golden_Sample_WarningCompletedEvent;
         
-        private Set_DeviceCompletedEventHandler fp;
+        private Set_DeviceCompletedEventHandler Set_DeviceCompletedEvent;
         
-        private del_DeviceCompletedEventHandler fq;
+        private del_DeviceCompletedEventHandler del_DeviceCompletedEvent;
         
-        private getOP_IDCompletedEventHandler fr;
+        private getOP_IDCompletedEventHandler getOP_IDCompletedEvent;
         
-        private check_SFCS_StageCompletedEventHandler fs;
+        private check_SFCS_StageCompletedEventHandler check_SFCS_StageCompletedEvent;
         
-        private Get_SsnLastReasonCompletedEventHandler ft;
+        private Get_SsnLastReasonCompletedEventHandler Get_SsnLastReasonCompletedEvent;
         
-        private CompareSnCsnCompletedEventHandler fu;
+        private CompareSnCsnCompletedEventHandler CompareSnCsnCompletedEvent;
         
-        private GetPsnCompletedEventHandler fv;
+        private GetPsnCompletedEventHandler GetPsnCompletedEvent;
         
-        private CancelPsnCompletedEventHandler fx;
+        private CancelPsnCompletedEventHandler CancelPsnCompletedEvent;
         
-        private GetWo_InfoCompletedEventHandler fy;
+        private GetWo_InfoCompletedEventHandler GetWo_InfoCompletedEvent;
         
-        private Save_SN_TEST_BYHANDCompletedEventHandler fz;
+        private Save_SN_TEST_BYHANDCompletedEventHandler Save_SN_TEST_BYHANDCompletedEvent;
         
-        private get_SkyRocket_ASN_data_tempCompletedEventHandler ha;
+        private get_SkyRocket_ASN_data_tempCompletedEventHandler get_SkyRocket_ASN_data_tempCompletedEvent;
         
-        private del_FloTV_SN_CSNCompletedEventHandler hb;
+        private del_FloTV_SN_CSNCompletedEventHandler del_FloTV_SN_CSNCompletedEvent;
         
-        private GET_SFCS_APPCompletedEventHandler hc;
+        private GET_SFCS_APPCompletedEventHandler GET_SFCS_APPCompletedEvent;
         
-        private GET_SPN_STAGE_ChkTextFileCompletedEventHandler hd;
+        private GET_SPN_STAGE_ChkTextFileCompletedEventHandler GET_SPN_STAGE_ChkTextFileCompletedEvent;
         
-        private GET_SPN_STAGECompletedEventHandler he;
+        private GET_SPN_STAGECompletedEventHandler GET_SPN_STAGECompletedEvent;
         
-        private SET_SPN_STAGE_ChkTextFileCompletedEventHandler hf;
+        private SET_SPN_STAGE_ChkTextFileCompletedEventHandler SET_SPN_STAGE_ChkTextFileCompletedEvent;
         
-        private Get_ECNCompletedEventHandler hg;
+        private Get_ECNCompletedEventHandler Get_ECNCompletedEvent;
         
-        private Get_TPICompletedEventHandler hh;
+        private Get_TPICompletedEventHandler Get_TPICompletedEvent;
         
-        private Start_ProductionCompletedEventHandler hi;
+        private Start_ProductionCompletedEventHandler Start_ProductionCompletedEvent;
         
-        private Get_RandomKeyCompletedEventHandler hj;
+        private Get_RandomKeyCompletedEventHandler Get_RandomKeyCompletedEvent;
         
-        private insertSPIfileCompletedEventHandler hk;
+        private insertSPIfileCompletedEventHandler insertSPIfileCompletedEvent;
         
-        private selectSPIfileCompletedEventHandler hl;
+        private selectSPIfileCompletedEventHandler selectSPIfileCompletedEvent;
         
-        private getSPIfileMbCompletedEventHandler hm;
+        private getSPIfileMbCompletedEventHandler getSPIfileMbCompletedEvent;
         
-        private insertQSNfileCompletedEventHandler hn;
+        private insertQSNfileCompletedEventHandler insertQSNfileCompletedEvent;
         
-        private selectQSNfileCompletedEventHandler ho;
+        private selectQSNfileCompletedEventHandler selectQSNfileCompletedEvent;
         
-        private getQSNfileSnCompletedEventHandler hp;
+        private getQSNfileSnCompletedEventHandler getQSNfileSnCompletedEvent;
         
-        private getQSNByAnyPhaseSNCompletedEventHandler hq;
+        private getQSNByAnyPhaseSNCompletedEventHandler getQSNByAnyPhaseSNCompletedEvent;
         
-        private getSN_TourCnt_By_IPCompletedEventHandler hr;
+        private getSN_TourCnt_By_IPCompletedEventHandler getSN_TourCnt_By_IPCompletedEvent;
         
-        private getPersonalizationInfoCompletedEventHandler hs;
+        private getPersonalizationInfoCompletedEventHandler getPersonalizationInfoCompletedEvent;
         
-        private deletePersonalizationInfoCompletedEventHandler ht;
+        private deletePersonalizationInfoCompletedEventHandler deletePersonalizationInfoCompletedEvent;
         
-        private getPersonalizationInfo_by_seqCompletedEventHandler hu;
+        private getPersonalizationInfo_by_seqCompletedEventHandler getPersonalizationInfo_by_seqCompletedEvent;
         
-        private updatePersonalizationInfoCompletedEventHandler hv;
+        private updatePersonalizationInfoCompletedEventHandler updatePersonalizationInfoCompletedEvent;
         
-        private BatchUpdateCompletedEventHandler hw;
+        private BatchUpdateCompletedEventHandler BatchUpdateCompletedEvent;
         
-        private setPersonalizationInfoCompletedEventHandler hx;
+        private setPersonalizationInfoCompletedEventHandler setPersonalizationInfoCompletedEvent;
         
-        private getCNTablCompletedEventHandler hy;
+        private getCNTablCompletedEventHandler getCNTablCompletedEvent;
         
-        private getPNTabl_byCNCompletedEventHandler hz;
+        private getPNTabl_byCNCompletedEventHandler getPNTabl_byCNCompletedEvent;
         
-        private getPNTablCompletedEventHandler ia;
+        private getPNTablCompletedEventHandler getPNTablCompletedEvent;
         
-        private getCodeValueCompletedEventHandler ib;
+        private getCodeValueCompletedEventHandler getCodeValueCompletedEvent;
         
-        private getSmtByPSNCompletedEventHandler ic;
+        private getSmtByPSNCompletedEventHandler getSmtByPSNCompletedEvent;
         
-        private chkMacByMacNameCompletedEventHandler id;
+        private chkMacByMacNameCompletedEventHandler chkMacByMacNameCompletedEvent;
         
-        private ATS_chkHoldCompletedEventHandler ie;
+        private ATS_chkHoldCompletedEventHandler ATS_chkHoldCompletedEvent;
         
-        private ATS_chkRepairReturnCompletedEventHandler ig;
+        private ATS_chkRepairReturnCompletedEventHandler ATS_chkRepairReturnCompletedEvent;
         
-        private getSPC_FLEXFIELDCompletedEventHandler ih;
+        private getSPC_FLEXFIELDCompletedEventHandler getSPC_FLEXFIELDCompletedEvent;
         
-        private ATS_chkNextStageCompletedEventHandler ii;
+        private ATS_chkNextStageCompletedEventHandler ATS_chkNextStageCompletedEvent;
         
-        private saveFwToSfcsBySnCompletedEventHandler ij;
+        private saveFwToSfcsBySnCompletedEventHandler saveFwToSfcsBySnCompletedEvent;
         
-        private CheckSfcsFaStatusCompletedEventHandler ik;
+        private CheckSfcsFaStatusCompletedEventHandler CheckSfcsFaStatusCompletedEvent;
         
-        private CheckDcTestCompletedEventHandler il;
+        private CheckDcTestCompletedEventHandler CheckDcTestCompletedEvent;
         
-        private getSpritCpnCompletedEventHandler im;
+        private getSpritCpnCompletedEventHandler getSpritCpnCompletedEvent;
         
-        private CheckOldNewPSNCompletedEventHandler io;
+        private CheckOldNewPSNCompletedEventHandler CheckOldNewPSNCompletedEvent;
         
-        private getWoSchedule_byIPCompletedEventHandler iq;
+        private getWoSchedule_byIPCompletedEventHandler getWoSchedule_byIPCompletedEvent;
         
-        private check_InputStageCompletedEventHandler ir;
+        private check_InputStageCompletedEventHandler check_InputStageCompletedEvent;
         
-        private chkSpnStation_IpCompletedEventHandler it;
+        private chkSpnStation_IpCompletedEventHandler chkSpnStation_IpCompletedEvent;
         
-        private get_SMTDataCompletedEventHandler iu;
+        private get_SMTDataCompletedEventHandler get_SMTDataCompletedEvent;
         
-        private get_ProdDataCompletedEventHandler iv;
+        private get_ProdDataCompletedEventHandler get_ProdDataCompletedEvent;
         
-        private chkMo_inputQtyCompletedEventHandler iw;
+        private chkMo_inputQtyCompletedEventHandler chkMo_inputQtyCompletedEvent;
         
-        private ASTP_Test_Initial_V002CompletedEventHandler ix;
+        private ASTP_Test_Initial_V002CompletedEventHandler ASTP_Test_Initial_V002CompletedEvent;
         
-        private Delete_Golden_Sample1CompletedEventHandler iy;
+        private Delete_Golden_Sample1CompletedEventHandler Delete_Golden_Sample1CompletedEvent;
         
-        private getIP_prodCompletedEventHandler iz;
+        private getIP_prodCompletedEventHandler getIP_prodCompletedEvent;
         
-        private del_IP_prodCompletedEventHandler ja;
+        private del_IP_prodCompletedEventHandler del_IP_prodCompletedEvent;
         
-        private get_sidpsnCompletedEventHandler jb;
+        private get_sidpsnCompletedEventHandler get_sidpsnCompletedEvent;
         
-        private get_SMTData_1CompletedEventHandler jc;
+        private get_SMTData_1CompletedEventHandler get_SMTData_1CompletedEvent;
         
-        private getSpcStatisticsCompletedEventHandler jd;
+        private getSpcStatisticsCompletedEventHandler getSpcStatisticsCompletedEvent;
         
-        private setSpcMoCpkLogCompletedEventHandler je;
+        private setSpcMoCpkLogCompletedEventHandler setSpcMoCpkLogCompletedEvent;
         
-        private check_InputMOCompletedEventHandler jf;
+        private check_InputMOCompletedEventHandler check_InputMOCompletedEvent;
         
-        private chkrepairCompletedEventHandler jg;
+        private chkrepairCompletedEventHandler chkrepairCompletedEvent;
         
-        private getNewPsnByMoCompletedEventHandler jh;
+        private getNewPsnByMoCompletedEventHandler getNewPsnByMoCompletedEvent;
         
-        private chkSmtSnWithCustSnCompletedEventHandler ji;
+        private chkSmtSnWithCustSnCompletedEventHandler chkSmtSnWithCustSnCompletedEvent;
         
-        private get_SMTData_2CompletedEventHandler jj;
+        private get_SMTData_2CompletedEventHandler get_SMTData_2CompletedEvent;
         
-        private getSMTPN_byCsnCompletedEventHandler jk;
+        private getSMTPN_byCsnCompletedEventHandler getSMTPN_byCsnCompletedEvent;
         
-        private chkUIMCompletedEventHandler jl;
+        private chkUIMCompletedEventHandler chkUIMCompletedEvent;
         
-        private getAllCsnCompletedEventHandler jm;
+        private getAllCsnCompletedEventHandler getAllCsnCompletedEvent;
         
-        private getSMTCompletedEventHandler jn;
+        private getSMTCompletedEventHandler getSMTCompletedEvent;
         
-        private getMo_ForSMCompletedEventHandler jo;
+        private getMo_ForSMCompletedEventHandler getMo_ForSMCompletedEvent;
         
-        private getAntennaCompletedEventHandler jp;
+        private getAntennaCompletedEventHandler getAntennaCompletedEvent;
         
-        private getRSSI_SMCompletedEventHandler jq;
+        private getRSSI_SMCompletedEventHandler getRSSI_SMCompletedEvent;
         
-        private getNewPsnByMo_rwkCompletedEventHandler jr;
+        private getNewPsnByMo_rwkCompletedEventHandler getNewPsnByMo_rwkCompletedEvent;
         
-        private ASTP_Test_Initial_V003CompletedEventHandler js;
+        private ASTP_Test_Initial_V003CompletedEventHandler ASTP_Test_Initial_V003CompletedEvent;
         
-        private getCSN_byCPNCompletedEventHandler jt;
+        private getCSN_byCPNCompletedEventHandler getCSN_byCPNCompletedEvent;
         
         /// <remarks/>
         public event getNewPsnByMoCompletedEventHandler getNewPsnByMoCompleted {
-            add { this.jh += value; }
-            remove { this.jh -= value; }
+            add { this.getNewPsnByMoCompletedEvent += value; }
+            remove { this.getNewPsnByMoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event chkSmtSnWithCustSnCompletedEventHandler chkSmtSnWithCustSnCompleted {
-            add { this.ji += value; }
-            remove { this.ji -= value; }
+            add { this.chkSmtSnWithCustSnCompletedEvent += value; }
+            remove { this.chkSmtSnWithCustSnCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event get_SMTData_2CompletedEventHandler get_SMTData_2Completed {
-            add { this.jj += value; }
-            remove { this.jj -= value; }
+            add { this.get_SMTData_2CompletedEvent += value; }
+            remove { this.get_SMTData_2CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getSMTPN_byCsnCompletedEventHandler getSMTPN_byCsnCompleted {
-            add { this.jk += value; }
-            remove { this.jk -= value; }
+            add { this.getSMTPN_byCsnCompletedEvent += value; }
+            remove { this.getSMTPN_byCsnCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event chkUIMCompletedEventHandler chkUIMCompleted {
-            add { this.jl += value; }
-            remove { this.jl -= value; }
+            add { this.chkUIMCompletedEvent += value; }
+            remove { this.chkUIMCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAllCsnCompletedEventHandler getAllCsnCompleted {
-            add { this.jm += value; }
-            remove { this.jm -= value; }
+            add { this.getAllCsnCompletedEvent += value; }
+            remove { this.getAllCsnCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getSMTCompletedEventHandler getSMTCompleted {
-            add { this.jn += value; }
-            remove { this.jn -= value; }
+            add { this.getSMTCompletedEvent += value; }
+            remove { this.getSMTCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getMo_ForSMCompletedEventHandler getMo_ForSMCompleted {
-            add { this.jo += value; }
-            remove { this.jo -= value; }
+            add { this.getMo_ForSMCompletedEvent += value; }
+            remove { this.getMo_ForSMCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAntennaCompletedEventHandler getAntennaCompleted {
-            add { this.jp += value; }
-            remove { this.jp -= value; }
+            add { this.getAntennaCompletedEvent += value; }
+            remove { this.getAntennaCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getRSSI_SMCompletedEventHandler getRSSI_SMCompleted {
-            add { this.jq += value; }
-            remove { this.jq -= value; }
+            add { this.getRSSI_SMCompletedEvent += value; }
+            remove { this.getRSSI_SMCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getNewPsnByMo_rwkCompletedEventHandler getNewPsnByMo_rwkCompleted {
-            add { this.jr += value; }
-            remove { this.jr -= value; }
+            add { this.getNewPsnByMo_rwkCompletedEvent += value; }
+            remove { this.getNewPsnByMo_rwkCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ASTP_Test_Initial_V003CompletedEventHandler ASTP_Test_Initial_V003Completed {
-            add { this.js += value; }
-            remove { this.js -= value; }
+            add { this.ASTP_Test_Initial_V003CompletedEvent += value; }
+            remove { this.ASTP_Test_Initial_V003CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getCSN_byCPNCompletedEventHandler getCSN_byCPNCompleted {
-            add { this.jt += value; }
-            remove { this.jt -= value; }
+            add { this.getCSN_byCPNCompletedEvent += value; }
+            remove { this.getCSN_byCPNCompletedEvent -= value; }
         }
     }
     

@@ -9,133 +9,133 @@ namespace ATS_Template.SFCS_ATS
     public partial class ATS : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public event getPNGNDSbyCSNCompletedEventHandler getPNGNDSbyCSNCompleted {
-            add { dx += value; }
-            remove { dx -= value; }
+            add { getPNGNDSbyCSNCompletedEvent += value; }
+            remove { getPNGNDSbyCSNCompletedEvent -= value; }
         }
 
         public event getModelNamebyCSNCompletedEventHandler getModelNamebyCSNCompleted {
-            add { dy += value; }
-            remove { dy -= value; }
+            add { getModelNamebyCSNCompletedEvent += value; }
+            remove { getModelNamebyCSNCompletedEvent -= value; }
         }
 
         public event getFLEXFIELD_ByCSNCompletedEventHandler getFLEXFIELD_ByCSNCompleted {
-            add { dz += value; }
-            remove { dz -= value; }
+            add { getFLEXFIELD_ByCSNCompletedEvent += value; }
+            remove { getFLEXFIELD_ByCSNCompletedEvent -= value; }
         }
 
         public event getSN_ForATSCompletedEventHandler getSN_ForATSCompleted {
-            add { ea += value; }
-            remove { ea -= value; }
+            add { getSN_ForATSCompletedEvent += value; }
+            remove { getSN_ForATSCompletedEvent -= value; }
         }
 
         public event getCreatedTime_byCsnCompletedEventHandler getCreatedTime_byCsnCompleted {
-            add { eb += value; }
-            remove { eb -= value; }
+            add { getCreatedTime_byCsnCompletedEvent += value; }
+            remove { getCreatedTime_byCsnCompletedEvent -= value; }
         }
 
         public event ATS_chkRetestReturnCompletedEventHandler ATS_chkRetestReturnCompleted {
-            add { ec += value; }
-            remove { ec -= value; }
+            add { ATS_chkRetestReturnCompletedEvent += value; }
+            remove { ATS_chkRetestReturnCompletedEvent -= value; }
         }
 
         public event ATS_chkRetestReturnForMRBOXKBMCompletedEventHandler ATS_chkRetestReturnForMRBOXKBMCompleted {
-            add { ed += value; }
-            remove { ed -= value; }
+            add { ATS_chkRetestReturnForMRBOXKBMCompletedEvent += value; }
+            remove { ATS_chkRetestReturnForMRBOXKBMCompletedEvent -= value; }
         }
 
         public event ATS_chkRetestReturnForZENVARIXCompletedEventHandler ATS_chkRetestReturnForZENVARIXCompleted {
-            add { ee += value; }
-            remove { ee -= value; }
+            add { ATS_chkRetestReturnForZENVARIXCompletedEvent += value; }
+            remove { ATS_chkRetestReturnForZENVARIXCompletedEvent -= value; }
         }
 
         public event ATS_chkRetestReturnNGEquipCompletedEventHandler ATS_chkRetestReturnNGEquipCompleted {
-            add { ef += value; }
-            remove { ef -= value; }
+            add { ATS_chkRetestReturnNGEquipCompletedEvent += value; }
+            remove { ATS_chkRetestReturnNGEquipCompletedEvent -= value; }
         }
 
         public event check_Curr_StageCompletedEventHandler check_Curr_StageCompleted {
-            add { eg += value; }
-            remove { eg -= value; }
+            add { check_Curr_StageCompletedEvent += value; }
+            remove { check_Curr_StageCompletedEvent -= value; }
         }
 
         public event GetWebServiceURLCompletedEventHandler GetWebServiceURLCompleted {
-            add { eh += value; }
-            remove { eh -= value; }
+            add { GetWebServiceURLCompletedEvent += value; }
+            remove { GetWebServiceURLCompletedEvent -= value; }
         }
 
         public event getErrCodeCompletedEventHandler getErrCodeCompleted {
-            add { ei += value; }
-            remove { ei -= value; }
+            add { getErrCodeCompletedEvent += value; }
+            remove { getErrCodeCompletedEvent -= value; }
         }
 
         public event getLastTimeCompletedEventHandler getLastTimeCompleted {
-            add { ej += value; }
-            remove { ej -= value; }
+            add { getLastTimeCompletedEvent += value; }
+            remove { getLastTimeCompletedEvent -= value; }
         }
 
         public event get_snruleValueCompletedEventHandler get_snruleValueCompleted {
-            add { ek += value; }
-            remove { ek -= value; }
+            add { get_snruleValueCompletedEvent += value; }
+            remove { get_snruleValueCompletedEvent -= value; }
         }
 
         public event ChkOPIDAndPasswordCompletedEventHandler ChkOPIDAndPasswordCompleted {
-            add { el += value; }
-            remove { el -= value; }
+            add { ChkOPIDAndPasswordCompletedEvent += value; }
+            remove { ChkOPIDAndPasswordCompletedEvent -= value; }
         }
 
         public event Save_LOCK_MSG_ForATSCompletedEventHandler Save_LOCK_MSG_ForATSCompleted {
-            add { em += value; }
-            remove { em -= value; }
+            add { Save_LOCK_MSG_ForATSCompletedEvent += value; }
+            remove { Save_LOCK_MSG_ForATSCompletedEvent -= value; }
         }
 
         public event Return_T_count_By_DateCompletedEventHandler Return_T_count_By_DateCompleted {
-            add { eo += value; }
-            remove { eo -= value; }
+            add { Return_T_count_By_DateCompletedEvent += value; }
+            remove { Return_T_count_By_DateCompletedEvent -= value; }
         }
 
         public event Return_S_count_By_DateCompletedEventHandler Return_S_count_By_DateCompleted {
-            add { ep += value; }
-            remove { ep -= value; }
+            add { Return_S_count_By_DateCompletedEvent += value; }
+            remove { Return_S_count_By_DateCompletedEvent -= value; }
         }
 
         public event get_RFSPNCompletedEventHandler get_RFSPNCompleted {
-            add { eq += value; }
-            remove { eq -= value; }
+            add { get_RFSPNCompletedEvent += value; }
+            remove { get_RFSPNCompletedEvent -= value; }
         }
 
         public event getEMSStatusCompletedEventHandler getEMSStatusCompleted {
-            add { er += value; }
-            remove { er -= value; }
+            add { getEMSStatusCompletedEvent += value; }
+            remove { getEMSStatusCompletedEvent -= value; }
         }
 
         public event GetBoxSSNbyCartonIDCompletedEventHandler GetBoxSSNbyCartonIDCompleted {
-            add { es += value; }
-            remove { es -= value; }
+            add { GetBoxSSNbyCartonIDCompletedEvent += value; }
+            remove { GetBoxSSNbyCartonIDCompletedEvent -= value; }
         }
 
         public event GetLeadersMailByEmpCompletedEventHandler GetLeadersMailByEmpCompleted {
-            add { et += value; }
-            remove { et -= value; }
+            add { GetLeadersMailByEmpCompletedEvent += value; }
+            remove { GetLeadersMailByEmpCompletedEvent -= value; }
         }
 
         public event getPlmModelstatusCompletedEventHandler getPlmModelstatusCompleted {
-            add { eu += value; }
-            remove { eu -= value; }
+            add { getPlmModelstatusCompletedEvent += value; }
+            remove { getPlmModelstatusCompletedEvent -= value; }
         }
 
         public event GetPlmECNInfoCompletedEventHandler GetPlmECNInfoCompleted {
-            add { ev += value; }
-            remove { ev -= value; }
+            add { GetPlmECNInfoCompletedEvent += value; }
+            remove { GetPlmECNInfoCompletedEvent -= value; }
         }
 
         public event getPlmECRInfoCompletedEventHandler getPlmECRInfoCompleted {
-            add { ew += value; }
-            remove { ew -= value; }
+            add { getPlmECRInfoCompletedEvent += value; }
+            remove { getPlmECRInfoCompletedEvent -= value; }
         }
 
         public event GetTPIListCompletedEventHandler GetTPIListCompleted {
-            add { ex += value; }
-            remove { ex -= value; }
+            add { GetTPIListCompletedEvent += value; }
+            remove { GetTPIListCompletedEvent -= value; }
         }
     }
 

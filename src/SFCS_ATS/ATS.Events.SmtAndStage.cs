@@ -11,143 +11,143 @@ namespace ATS_Template.SFCS_ATS {
     public partial class ATS : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event getCodeValueCompletedEventHandler getCodeValueCompleted {
-            add { ib += value; }
-            remove { ib -= value; }
+            add { getCodeValueCompletedEvent += value; }
+            remove { getCodeValueCompletedEvent -= value; }
         }
 
         public event getSmtByPSNCompletedEventHandler getSmtByPSNCompleted {
-            add { ic += value; }
-            remove { ic -= value; }
+            add { getSmtByPSNCompletedEvent += value; }
+            remove { getSmtByPSNCompletedEvent -= value; }
         }
 
         public event chkMacByMacNameCompletedEventHandler chkMacByMacNameCompleted {
-            add { id += value; }
-            remove { id -= value; }
+            add { chkMacByMacNameCompletedEvent += value; }
+            remove { chkMacByMacNameCompletedEvent -= value; }
         }
 
         public event ATS_chkHoldCompletedEventHandler ATS_chkHoldCompleted {
-            add { ie += value; }
-            remove { ie -= value; }
+            add { ATS_chkHoldCompletedEvent += value; }
+            remove { ATS_chkHoldCompletedEvent -= value; }
         }
 
         public event ATS_chkRepairReturnCompletedEventHandler ATS_chkRepairReturnCompleted {
-            add { ig += value; }
-            remove { ig -= value; }
+            add { ATS_chkRepairReturnCompletedEvent += value; }
+            remove { ATS_chkRepairReturnCompletedEvent -= value; }
         }
 
         public event getSPC_FLEXFIELDCompletedEventHandler getSPC_FLEXFIELDCompleted {
-            add { ih += value; }
-            remove { ih -= value; }
+            add { getSPC_FLEXFIELDCompletedEvent += value; }
+            remove { getSPC_FLEXFIELDCompletedEvent -= value; }
         }
 
         public event ATS_chkNextStageCompletedEventHandler ATS_chkNextStageCompleted {
-            add { ii += value; }
-            remove { ii -= value; }
+            add { ATS_chkNextStageCompletedEvent += value; }
+            remove { ATS_chkNextStageCompletedEvent -= value; }
         }
 
         public event saveFwToSfcsBySnCompletedEventHandler saveFwToSfcsBySnCompleted {
-            add { ij += value; }
-            remove { ij -= value; }
+            add { saveFwToSfcsBySnCompletedEvent += value; }
+            remove { saveFwToSfcsBySnCompletedEvent -= value; }
         }
 
         public event CheckSfcsFaStatusCompletedEventHandler CheckSfcsFaStatusCompleted {
-            add { ik += value; }
-            remove { ik -= value; }
+            add { CheckSfcsFaStatusCompletedEvent += value; }
+            remove { CheckSfcsFaStatusCompletedEvent -= value; }
         }
 
         public event CheckDcTestCompletedEventHandler CheckDcTestCompleted {
-            add { il += value; }
-            remove { il -= value; }
+            add { CheckDcTestCompletedEvent += value; }
+            remove { CheckDcTestCompletedEvent -= value; }
         }
 
         public event getSpritCpnCompletedEventHandler getSpritCpnCompleted {
-            add { im += value; }
-            remove { im -= value; }
+            add { getSpritCpnCompletedEvent += value; }
+            remove { getSpritCpnCompletedEvent -= value; }
         }
 
         public event CheckOldNewPSNCompletedEventHandler CheckOldNewPSNCompleted {
-            add { io += value; }
-            remove { io -= value; }
+            add { CheckOldNewPSNCompletedEvent += value; }
+            remove { CheckOldNewPSNCompletedEvent -= value; }
         }
 
         public event getWoSchedule_byIPCompletedEventHandler getWoSchedule_byIPCompleted {
-            add { iq += value; }
-            remove { iq -= value; }
+            add { getWoSchedule_byIPCompletedEvent += value; }
+            remove { getWoSchedule_byIPCompletedEvent -= value; }
         }
 
         public event check_InputStageCompletedEventHandler check_InputStageCompleted {
-            add { ir += value; }
-            remove { ir -= value; }
+            add { check_InputStageCompletedEvent += value; }
+            remove { check_InputStageCompletedEvent -= value; }
         }
 
         public event chkSpnStation_IpCompletedEventHandler chkSpnStation_IpCompleted {
-            add { it += value; }
-            remove { it -= value; }
+            add { chkSpnStation_IpCompletedEvent += value; }
+            remove { chkSpnStation_IpCompletedEvent -= value; }
         }
 
         public event get_SMTDataCompletedEventHandler get_SMTDataCompleted {
-            add { iu += value; }
-            remove { iu -= value; }
+            add { get_SMTDataCompletedEvent += value; }
+            remove { get_SMTDataCompletedEvent -= value; }
         }
 
         public event get_ProdDataCompletedEventHandler get_ProdDataCompleted {
-            add { iv += value; }
-            remove { iv -= value; }
+            add { get_ProdDataCompletedEvent += value; }
+            remove { get_ProdDataCompletedEvent -= value; }
         }
 
         public event chkMo_inputQtyCompletedEventHandler chkMo_inputQtyCompleted {
-            add { iw += value; }
-            remove { iw -= value; }
+            add { chkMo_inputQtyCompletedEvent += value; }
+            remove { chkMo_inputQtyCompletedEvent -= value; }
         }
 
         public event ASTP_Test_Initial_V002CompletedEventHandler ASTP_Test_Initial_V002Completed {
-            add { ix += value; }
-            remove { ix -= value; }
+            add { ASTP_Test_Initial_V002CompletedEvent += value; }
+            remove { ASTP_Test_Initial_V002CompletedEvent -= value; }
         }
 
         public event Delete_Golden_Sample1CompletedEventHandler Delete_Golden_Sample1Completed {
-            add { iy += value; }
-            remove { iy -= value; }
+            add { Delete_Golden_Sample1CompletedEvent += value; }
+            remove { Delete_Golden_Sample1CompletedEvent -= value; }
         }
 
         public event getIP_prodCompletedEventHandler getIP_prodCompleted {
-            add { iz += value; }
-            remove { iz -= value; }
+            add { getIP_prodCompletedEvent += value; }
+            remove { getIP_prodCompletedEvent -= value; }
         }
 
         public event del_IP_prodCompletedEventHandler del_IP_prodCompleted {
-            add { ja += value; }
-            remove { ja -= value; }
+            add { del_IP_prodCompletedEvent += value; }
+            remove { del_IP_prodCompletedEvent -= value; }
         }
 
         public event get_sidpsnCompletedEventHandler get_sidpsnCompleted {
-            add { jb += value; }
-            remove { jb -= value; }
+            add { get_sidpsnCompletedEvent += value; }
+            remove { get_sidpsnCompletedEvent -= value; }
         }
 
         public event get_SMTData_1CompletedEventHandler get_SMTData_1Completed {
-            add { jc += value; }
-            remove { jc -= value; }
+            add { get_SMTData_1CompletedEvent += value; }
+            remove { get_SMTData_1CompletedEvent -= value; }
         }
 
         public event getSpcStatisticsCompletedEventHandler getSpcStatisticsCompleted {
-            add { jd += value; }
-            remove { jd -= value; }
+            add { getSpcStatisticsCompletedEvent += value; }
+            remove { getSpcStatisticsCompletedEvent -= value; }
         }
 
         public event setSpcMoCpkLogCompletedEventHandler setSpcMoCpkLogCompleted {
-            add { je += value; }
-            remove { je -= value; }
+            add { setSpcMoCpkLogCompletedEvent += value; }
+            remove { setSpcMoCpkLogCompletedEvent -= value; }
         }
 
         public event check_InputMOCompletedEventHandler check_InputMOCompleted {
-            add { jf += value; }
-            remove { jf -= value; }
+            add { check_InputMOCompletedEvent += value; }
+            remove { check_InputMOCompletedEvent -= value; }
         }
 
         public event chkrepairCompletedEventHandler chkrepairCompleted {
-            add { jg += value; }
-            remove { jg -= value; }
+            add { chkrepairCompletedEvent += value; }
+            remove { chkrepairCompletedEvent -= value; }
         }
     }
 }

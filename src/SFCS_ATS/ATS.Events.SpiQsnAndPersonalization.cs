@@ -5,138 +5,138 @@ namespace ATS_Template.SFCS_ATS {
     public partial class ATS : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event get_SkyRocket_ASN_data_tempCompletedEventHandler get_SkyRocket_ASN_data_tempCompleted {
-            add { this.ha += value; }
-            remove { this.ha -= value; }
+            add { this.get_SkyRocket_ASN_data_tempCompletedEvent += value; }
+            remove { this.get_SkyRocket_ASN_data_tempCompletedEvent -= value; }
         }
         
         public event del_FloTV_SN_CSNCompletedEventHandler del_FloTV_SN_CSNCompleted {
-            add { this.hb += value; }
-            remove { this.hb -= value; }
+            add { this.del_FloTV_SN_CSNCompletedEvent += value; }
+            remove { this.del_FloTV_SN_CSNCompletedEvent -= value; }
         }
         
         public event GET_SFCS_APPCompletedEventHandler GET_SFCS_APPCompleted {
-            add { this.hc += value; }
-            remove { this.hc -= value; }
+            add { this.GET_SFCS_APPCompletedEvent += value; }
+            remove { this.GET_SFCS_APPCompletedEvent -= value; }
         }
         
         public event GET_SPN_STAGE_ChkTextFileCompletedEventHandler GET_SPN_STAGE_ChkTextFileCompleted {
-            add { this.hd += value; }
-            remove { this.hd -= value; }
+            add { this.GET_SPN_STAGE_ChkTextFileCompletedEvent += value; }
+            remove { this.GET_SPN_STAGE_ChkTextFileCompletedEvent -= value; }
         }
         
         public event GET_SPN_STAGECompletedEventHandler GET_SPN_STAGECompleted {
-            add { this.he += value; }
-            remove { this.he -= value; }
+            add { this.GET_SPN_STAGECompletedEvent += value; }
+            remove { this.GET_SPN_STAGECompletedEvent -= value; }
         }
         
         public event SET_SPN_STAGE_ChkTextFileCompletedEventHandler SET_SPN_STAGE_ChkTextFileCompleted {
-            add { this.hf += value; }
-            remove { this.hf -= value; }
+            add { this.SET_SPN_STAGE_ChkTextFileCompletedEvent += value; }
+            remove { this.SET_SPN_STAGE_ChkTextFileCompletedEvent -= value; }
         }
         
         public event Get_ECNCompletedEventHandler Get_ECNCompleted {
-            add { this.hg += value; }
-            remove { this.hg -= value; }
+            add { this.Get_ECNCompletedEvent += value; }
+            remove { this.Get_ECNCompletedEvent -= value; }
         }
         
         public event Get_TPICompletedEventHandler Get_TPICompleted {
-            add { this.hh += value; }
-            remove { this.hh -= value; }
+            add { this.Get_TPICompletedEvent += value; }
+            remove { this.Get_TPICompletedEvent -= value; }
         }
         
         public event Start_ProductionCompletedEventHandler Start_ProductionCompleted {
-            add { this.hi += value; }
-            remove { this.hi -= value; }
+            add { this.Start_ProductionCompletedEvent += value; }
+            remove { this.Start_ProductionCompletedEvent -= value; }
         }
         
         public event Get_RandomKeyCompletedEventHandler Get_RandomKeyCompleted {
-            add { this.hj += value; }
-            remove { this.hj -= value; }
+            add { this.Get_RandomKeyCompletedEvent += value; }
+            remove { this.Get_RandomKeyCompletedEvent -= value; }
         }
         
         public event insertSPIfileCompletedEventHandler insertSPIfileCompleted {
-            add { this.hk += value; }
-            remove { this.hk -= value; }
+            add { this.insertSPIfileCompletedEvent += value; }
+            remove { this.insertSPIfileCompletedEvent -= value; }
         }
         
         public event selectSPIfileCompletedEventHandler selectSPIfileCompleted {
-            add { this.hl += value; }
-            remove { this.hl -= value; }
+            add { this.selectSPIfileCompletedEvent += value; }
+            remove { this.selectSPIfileCompletedEvent -= value; }
         }
         
         public event getSPIfileMbCompletedEventHandler getSPIfileMbCompleted {
-            add { this.hm += value; }
-            remove { this.hm -= value; }
+            add { this.getSPIfileMbCompletedEvent += value; }
+            remove { this.getSPIfileMbCompletedEvent -= value; }
         }
         
         public event insertQSNfileCompletedEventHandler insertQSNfileCompleted {
-            add { this.hn += value; }
-            remove { this.hn -= value; }
+            add { this.insertQSNfileCompletedEvent += value; }
+            remove { this.insertQSNfileCompletedEvent -= value; }
         }
         
         public event selectQSNfileCompletedEventHandler selectQSNfileCompleted {
-            add { this.ho += value; }
-            remove { this.ho -= value; }
+            add { this.selectQSNfileCompletedEvent += value; }
+            remove { this.selectQSNfileCompletedEvent -= value; }
         }
         
         public event getQSNfileSnCompletedEventHandler getQSNfileSnCompleted {
-            add { this.hp += value; }
-            remove { this.hp -= value; }
+            add { this.getQSNfileSnCompletedEvent += value; }
+            remove { this.getQSNfileSnCompletedEvent -= value; }
         }
         
         public event getQSNByAnyPhaseSNCompletedEventHandler getQSNByAnyPhaseSNCompleted {
-            add { this.hq += value; }
-            remove { this.hq -= value; }
+            add { this.getQSNByAnyPhaseSNCompletedEvent += value; }
+            remove { this.getQSNByAnyPhaseSNCompletedEvent -= value; }
         }
         
         public event getSN_TourCnt_By_IPCompletedEventHandler getSN_TourCnt_By_IPCompleted {
-            add { this.hr += value; }
-            remove { this.hr -= value; }
+            add { this.getSN_TourCnt_By_IPCompletedEvent += value; }
+            remove { this.getSN_TourCnt_By_IPCompletedEvent -= value; }
         }
         
         public event getPersonalizationInfoCompletedEventHandler getPersonalizationInfoCompleted {
-            add { this.hs += value; }
-            remove { this.hs -= value; }
+            add { this.getPersonalizationInfoCompletedEvent += value; }
+            remove { this.getPersonalizationInfoCompletedEvent -= value; }
         }
         
         public event deletePersonalizationInfoCompletedEventHandler deletePersonalizationInfoCompleted {
-            add { this.ht += value; }
-            remove { this.ht -= value; }
+            add { this.deletePersonalizationInfoCompletedEvent += value; }
+            remove { this.deletePersonalizationInfoCompletedEvent -= value; }
         }
         
         public event getPersonalizationInfo_by_seqCompletedEventHandler getPersonalizationInfo_by_seqCompleted {
-            add { this.hu += value; }
-            remove { this.hu -= value; }
+            add { this.getPersonalizationInfo_by_seqCompletedEvent += value; }
+            remove { this.getPersonalizationInfo_by_seqCompletedEvent -= value; }
         }
         
         public event updatePersonalizationInfoCompletedEventHandler updatePersonalizationInfoCompleted {
-            add { this.hv += value; }
-            remove { this.hv -= value; }
+            add { this.updatePersonalizationInfoCompletedEvent += value; }
+            remove { this.updatePersonalizationInfoCompletedEvent -= value; }
         }
         
         public event BatchUpdateCompletedEventHandler BatchUpdateCompleted {
-            add { this.hw += value; }
-            remove { this.hw -= value; }
+            add { this.BatchUpdateCompletedEvent += value; }
+            remove { this.BatchUpdateCompletedEvent -= value; }
         }
         
         public event setPersonalizationInfoCompletedEventHandler setPersonalizationInfoCompleted {
-            add { this.hx += value; }
-            remove { this.hx -= value; }
+            add { this.setPersonalizationInfoCompletedEvent += value; }
+            remove { this.setPersonalizationInfoCompletedEvent -= value; }
         }
         
         public event getCNTablCompletedEventHandler getCNTablCompleted {
-            add { this.hy += value; }
-            remove { this.hy -= value; }
+            add { this.getCNTablCompletedEvent += value; }
+            remove { this.getCNTablCompletedEvent -= value; }
         }
         
         public event getPNTabl_byCNCompletedEventHandler getPNTabl_byCNCompleted {
-            add { this.hz += value; }
-            remove { this.hz -= value; }
+            add { this.getPNTabl_byCNCompletedEvent += value; }
+            remove { this.getPNTabl_byCNCompletedEvent -= value; }
         }
         
         public event getPNTablCompletedEventHandler getPNTablCompleted {
-            add { this.ia += value; }
-            remove { this.ia -= value; }
+            add { this.getPNTablCompletedEvent += value; }
+            remove { this.getPNTablCompletedEvent -= value; }
         }
     }
 }

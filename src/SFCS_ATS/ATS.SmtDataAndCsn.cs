@@ -22,9 +22,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void Onget_SMTData_1OperationCompleted(object arg) {
-            if ((this.jc != null)) {
+            if ((this.get_SMTData_1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jc(this, new get_SMTData_1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.get_SMTData_1CompletedEvent(this, new get_SMTData_1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -56,9 +56,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetSpcStatisticsOperationCompleted(object arg) {
-            if ((this.jd != null)) {
+            if ((this.getSpcStatisticsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jd(this, new getSpcStatisticsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSpcStatisticsCompletedEvent(this, new getSpcStatisticsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnsetSpcMoCpkLogOperationCompleted(object arg) {
-            if ((this.je != null)) {
+            if ((this.setSpcMoCpkLogCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.je(this, new setSpcMoCpkLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.setSpcMoCpkLogCompletedEvent(this, new setSpcMoCpkLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -130,9 +130,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void Oncheck_InputMOOperationCompleted(object arg) {
-            if ((this.jf != null)) {
+            if ((this.check_InputMOCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jf(this, new check_InputMOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.check_InputMOCompletedEvent(this, new check_InputMOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -162,9 +162,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnchkrepairOperationCompleted(object arg) {
-            if ((this.jg != null)) {
+            if ((this.chkrepairCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jg(this, new chkrepairCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.chkrepairCompletedEvent(this, new chkrepairCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -194,9 +194,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetNewPsnByMoOperationCompleted(object arg) {
-            if ((this.jh != null)) {
+            if ((this.getNewPsnByMoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jh(this, new getNewPsnByMoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getNewPsnByMoCompletedEvent(this, new getNewPsnByMoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnchkSmtSnWithCustSnOperationCompleted(object arg) {
-            if ((this.ji != null)) {
+            if ((this.chkSmtSnWithCustSnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ji(this, new chkSmtSnWithCustSnCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.chkSmtSnWithCustSnCompletedEvent(this, new chkSmtSnWithCustSnCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void Onget_SMTData_2OperationCompleted(object arg) {
-            if ((this.jj != null)) {
+            if ((this.get_SMTData_2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jj(this, new get_SMTData_2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.get_SMTData_2CompletedEvent(this, new get_SMTData_2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetSMTPN_byCsnOperationCompleted(object arg) {
-            if ((this.jk != null)) {
+            if ((this.getSMTPN_byCsnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jk(this, new getSMTPN_byCsnCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSMTPN_byCsnCompletedEvent(this, new getSMTPN_byCsnCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnchkUIMOperationCompleted(object arg) {
-            if ((this.jl != null)) {
+            if ((this.chkUIMCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jl(this, new chkUIMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.chkUIMCompletedEvent(this, new chkUIMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetAllCsnOperationCompleted(object arg) {
-            if ((this.jm != null)) {
+            if ((this.getAllCsnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jm(this, new getAllCsnCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAllCsnCompletedEvent(this, new getAllCsnCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetSMTOperationCompleted(object arg) {
-            if ((this.jn != null)) {
+            if ((this.getSMTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jn(this, new getSMTCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSMTCompletedEvent(this, new getSMTCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetMo_ForSMOperationCompleted(object arg) {
-            if ((this.jo != null)) {
+            if ((this.getMo_ForSMCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jo(this, new getMo_ForSMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMo_ForSMCompletedEvent(this, new getMo_ForSMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -452,9 +452,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetAntennaOperationCompleted(object arg) {
-            if ((this.jp != null)) {
+            if ((this.getAntennaCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jp(this, new getAntennaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAntennaCompletedEvent(this, new getAntennaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -484,9 +484,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetRSSI_SMOperationCompleted(object arg) {
-            if ((this.jq != null)) {
+            if ((this.getRSSI_SMCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jq(this, new getRSSI_SMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getRSSI_SMCompletedEvent(this, new getRSSI_SMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -516,9 +516,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetNewPsnByMo_rwkOperationCompleted(object arg) {
-            if ((this.jr != null)) {
+            if ((this.getNewPsnByMo_rwkCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jr(this, new getNewPsnByMo_rwkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getNewPsnByMo_rwkCompletedEvent(this, new getNewPsnByMo_rwkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -554,9 +554,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnASTP_Test_Initial_V003OperationCompleted(object arg) {
-            if ((this.js != null)) {
+            if ((this.ASTP_Test_Initial_V003CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.js(this, new ASTP_Test_Initial_V003CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ASTP_Test_Initial_V003CompletedEvent(this, new ASTP_Test_Initial_V003CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -586,9 +586,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetCSN_byCPNOperationCompleted(object arg) {
-            if ((this.jt != null)) {
+            if ((this.getCSN_byCPNCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jt(this, new getCSN_byCPNCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCSN_byCPNCompletedEvent(this, new getCSN_byCPNCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

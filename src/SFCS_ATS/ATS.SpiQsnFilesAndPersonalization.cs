@@ -8,9 +8,9 @@ namespace ATS_Template.SFCS_ATS {
     [global::System.Web.Services.WebServiceBindingAttribute(Name="ATSSoap", Namespace="http://tempuri.org/")]
     public partial class ATS : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnselectSPIfileOperationCompleted(object arg) {
-            if ((this.hl != null)) {
+            if ((this.selectSPIfileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hl(this, new selectSPIfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.selectSPIfileCompletedEvent(this, new selectSPIfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -40,9 +40,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetSPIfileMbOperationCompleted(object arg) {
-            if ((this.hm != null)) {
+            if ((this.getSPIfileMbCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hm(this, new getSPIfileMbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSPIfileMbCompletedEvent(this, new getSPIfileMbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,9 +74,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OninsertQSNfileOperationCompleted(object arg) {
-            if ((this.hn != null)) {
+            if ((this.insertQSNfileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hn(this, new insertQSNfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.insertQSNfileCompletedEvent(this, new insertQSNfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +107,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnselectQSNfileOperationCompleted(object arg) {
-            if ((this.ho != null)) {
+            if ((this.selectQSNfileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ho(this, new selectQSNfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.selectQSNfileCompletedEvent(this, new selectQSNfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetQSNfileSnOperationCompleted(object arg) {
-            if ((this.hp != null)) {
+            if ((this.getQSNfileSnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hp(this, new getQSNfileSnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getQSNfileSnCompletedEvent(this, new getQSNfileSnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +171,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetQSNByAnyPhaseSNOperationCompleted(object arg) {
-            if ((this.hq != null)) {
+            if ((this.getQSNByAnyPhaseSNCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hq(this, new getQSNByAnyPhaseSNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getQSNByAnyPhaseSNCompletedEvent(this, new getQSNByAnyPhaseSNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetSN_TourCnt_By_IPOperationCompleted(object arg) {
-            if ((this.hr != null)) {
+            if ((this.getSN_TourCnt_By_IPCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hr(this, new getSN_TourCnt_By_IPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSN_TourCnt_By_IPCompletedEvent(this, new getSN_TourCnt_By_IPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,9 +237,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetPersonalizationInfoOperationCompleted(object arg) {
-            if ((this.hs != null)) {
+            if ((this.getPersonalizationInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hs(this, new getPersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPersonalizationInfoCompletedEvent(this, new getPersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OndeletePersonalizationInfoOperationCompleted(object arg) {
-            if ((this.ht != null)) {
+            if ((this.deletePersonalizationInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ht(this, new deletePersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deletePersonalizationInfoCompletedEvent(this, new deletePersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -309,9 +309,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetPersonalizationInfo_by_seqOperationCompleted(object arg) {
-            if ((this.hu != null)) {
+            if ((this.getPersonalizationInfo_by_seqCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hu(this, new getPersonalizationInfo_by_seqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPersonalizationInfo_by_seqCompletedEvent(this, new getPersonalizationInfo_by_seqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnupdatePersonalizationInfoOperationCompleted(object arg) {
-            if ((this.hv != null)) {
+            if ((this.updatePersonalizationInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hv(this, new updatePersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updatePersonalizationInfoCompletedEvent(this, new updatePersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnBatchUpdateOperationCompleted(object arg) {
-            if ((this.hw != null)) {
+            if ((this.BatchUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hw(this, new BatchUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BatchUpdateCompletedEvent(this, new BatchUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnsetPersonalizationInfoOperationCompleted(object arg) {
-            if ((this.hx != null)) {
+            if ((this.setPersonalizationInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hx(this, new setPersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setPersonalizationInfoCompletedEvent(this, new setPersonalizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetCNTablOperationCompleted(object arg) {
-            if ((this.hy != null)) {
+            if ((this.getCNTablCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hy(this, new getCNTablCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCNTablCompletedEvent(this, new getCNTablCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +477,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetPNTabl_byCNOperationCompleted(object arg) {
-            if ((this.hz != null)) {
+            if ((this.getPNTabl_byCNCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hz(this, new getPNTabl_byCNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPNTabl_byCNCompletedEvent(this, new getPNTabl_byCNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,9 +507,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetPNTablOperationCompleted(object arg) {
-            if ((this.ia != null)) {
+            if ((this.getPNTablCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ia(this, new getPNTablCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPNTablCompletedEvent(this, new getPNTablCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -541,9 +541,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetCodeValueOperationCompleted(object arg) {
-            if ((this.ib != null)) {
+            if ((this.getCodeValueCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ib(this, new getCodeValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCodeValueCompletedEvent(this, new getCodeValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -573,9 +573,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OngetSmtByPSNOperationCompleted(object arg) {
-            if ((this.ic != null)) {
+            if ((this.getSmtByPSNCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ic(this, new getSmtByPSNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSmtByPSNCompletedEvent(this, new getSmtByPSNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -609,9 +609,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnchkMacByMacNameOperationCompleted(object arg) {
-            if ((this.id != null)) {
+            if ((this.chkMacByMacNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.id(this, new chkMacByMacNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.chkMacByMacNameCompletedEvent(this, new chkMacByMacNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -641,9 +641,9 @@ namespace ATS_Template.SFCS_ATS {
         }
         
         private void OnATS_chkHoldOperationCompleted(object arg) {
-            if ((this.ie != null)) {
+            if ((this.ATS_chkHoldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ie(this, new ATS_chkHoldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ATS_chkHoldCompletedEvent(this, new ATS_chkHoldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
