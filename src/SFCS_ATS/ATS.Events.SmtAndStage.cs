@@ -1,6 +1,3 @@
-using System.Xml.Serialization;
-using System.Web.Services.Protocols;
-
 #pragma warning disable 1591
 
 namespace ATS_Template.SFCS_ATS {
